@@ -22,7 +22,7 @@ namespace TreeViewFolders.Web
             DirectoryInfo[] _topLevelDirInfoArray;
             //Creates an object from the DirectoryInfo class that represents the folder which contains the files
             //to publish via the Silverlight presentation client.
-            DirectoryInfo FolderA = new DirectoryInfo(@"C:\TicketsManagement\Silverlight\TreeViewAccessWeb\TreeViewAccessWeb\TreeViewFolders\TreeViewFolders.Web\FolderA");
+            DirectoryInfo FolderA = new DirectoryInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FolderA"));
             //if not null
             if (FolderA != null)
             {
