@@ -23,8 +23,8 @@ namespace TreeViewFolders.Web
             //Creates an object from the DirectoryInfo class that represents the folder which contains the files
             //to publish via the Silverlight presentation client.
             DirectoryInfo FolderA = new DirectoryInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FolderA"));
-            //if not null
-            if (FolderA != null)
+            //if the folder exists
+            if (FolderA.Exists)
             {
                 ObservableCollection<DataItem> _topLevelDataItems = new ObservableCollection<DataItem>();
 
