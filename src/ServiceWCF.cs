@@ -14,7 +14,7 @@ namespace TreeViewFolders.Web
             
         }
         /// <summary>
-        /// Always returns exactly one top-level entry, named "Folder A", whose children are the
+        /// Returns exactly one top-level entry (null if FolderA is missing), named "Folder A", whose children are the
         /// immediate subfolders only; files and deeper levels are not listed.
         /// </summary>
         public ObservableCollection<DataItem> GetSomeData()
