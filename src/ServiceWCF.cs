@@ -40,7 +40,7 @@ namespace TreeViewFolders.Web
                 {
                     // Only the folder's own name goes into the item, so two children can share a
                     // name only if the file system allows it.
-                    DataItem _dirDataItem = new DataItem { Name = _topDir.Name.ToString() };
+                    DataItem _dirDataItem = new DataItem { Name = _topDir.Name };
                     _rootDataItem.Children.Add(_dirDataItem);
                 }
                 // The root is added after its children are filled, so the client receives the
